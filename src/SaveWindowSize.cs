@@ -14,7 +14,7 @@ namespace VoidV3
 
             this.Converter = new SaveWindowSizeConverter();
             this.Source = this.Settings;
-            this.Mode = BindingMode.OneWay;
+            this.Mode = BindingMode.TwoWay;
 
             this.RegisterCloseEvent();
         }
